@@ -12,6 +12,11 @@ namespace MidgetEmpire
         /// fight.
         /// </summary>
         bool menu = false;
+        /// <summary>
+        /// The grey image that the disabled opponent buttons share. Loaded in Load, released in
+        /// FormClosed.
+        /// </summary>
+        Image grey;
         public Hospoda()
         {
             InitializeComponent();
@@ -190,22 +195,24 @@ namespace MidgetEmpire
 
             // This must run after the level blocks, because it keys off the final Enabled state.
             // The path is resolved against the current working directory, and Image.FromFile
-            // throws if the file is missing there.
+            // throws if the file is missing there. At most one button is enabled, so the image is
+            // always needed.
+            grey = Image.FromFile(@"../../images/buttongreyCROSS.png");
             if (!buttonPrvniEnemy.Enabled)
             {
-                buttonPrvniEnemy.BackgroundImage = Image.FromFile(@"../../images/buttongreyCROSS.png");
+                buttonPrvniEnemy.BackgroundImage = grey;
             }
             if (!buttonDruhyEnemy.Enabled)
             {
-                buttonDruhyEnemy.BackgroundImage = Image.FromFile(@"../../images/buttongreyCROSS.png");
+                buttonDruhyEnemy.BackgroundImage = grey;
             }
             if (!buttonTretiEnemy.Enabled)
             {
-                buttonTretiEnemy.BackgroundImage = Image.FromFile(@"../../images/buttongreyCROSS.png");
+                buttonTretiEnemy.BackgroundImage = grey;
             }
             if (!buttonBoss.Enabled)
             {
-                buttonBoss.BackgroundImage = Image.FromFile(@"../../images/buttongreyCROSS.png");
+                buttonBoss.BackgroundImage = grey;
             }
         }
 
@@ -254,6 +261,7 @@ namespace MidgetEmpire
         /// </summary>
         private void Hospoda_FormClosed(object sender, FormClosedEventArgs e)
         {
+            grey.Dispose();
             if (!menu)
             {
                 Quest bd = new Quest();
