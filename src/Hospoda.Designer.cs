@@ -16,7 +16,7 @@ namespace MidgetEmpire
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Hospoda));
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonZpet = new System.Windows.Forms.Button();
             this.buttonPrvniEnemy = new System.Windows.Forms.Button();
             this.buttonDruhyEnemy = new System.Windows.Forms.Button();
             this.buttonTretiEnemy = new System.Windows.Forms.Button();
@@ -31,20 +31,20 @@ namespace MidgetEmpire
             this.textBoxPrvniEnemyStats = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
-            // button1
+            // buttonZpet
             // 
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.Font = new System.Drawing.Font("Segoe Print", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.button1.Location = new System.Drawing.Point(1224, 630);
-            this.button1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(192, 59);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Zpět";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonZpet.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonZpet.BackgroundImage")));
+            this.buttonZpet.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonZpet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonZpet.Font = new System.Drawing.Font("Segoe Print", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.buttonZpet.Location = new System.Drawing.Point(1224, 630);
+            this.buttonZpet.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.buttonZpet.Name = "buttonZpet";
+            this.buttonZpet.Size = new System.Drawing.Size(192, 59);
+            this.buttonZpet.TabIndex = 0;
+            this.buttonZpet.Text = "Zpět";
+            this.buttonZpet.UseVisualStyleBackColor = true;
+            this.buttonZpet.Click += new System.EventHandler(this.buttonZpet_Click);
             // 
             // buttonPrvniEnemy
             // 
@@ -242,7 +242,7 @@ namespace MidgetEmpire
             this.Controls.Add(this.buttonTretiEnemy);
             this.Controls.Add(this.buttonDruhyEnemy);
             this.Controls.Add(this.buttonPrvniEnemy);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonZpet);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -257,7 +257,7 @@ namespace MidgetEmpire
 
         }
 
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonZpet;
         private System.Windows.Forms.Button buttonPrvniEnemy;
         private System.Windows.Forms.Button buttonDruhyEnemy;
         private System.Windows.Forms.Button buttonTretiEnemy;

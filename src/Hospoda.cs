@@ -36,9 +36,9 @@ namespace MidgetEmpire
             // TabStop off means the back button can't take keyboard focus. Together with the flat
             // style and zero border, this stops the system frame and focus cue from being drawn
             // over the image.
-            button1.TabStop = false;
-            button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            button1.FlatAppearance.BorderSize = 0;
+            buttonZpet.TabStop = false;
+            buttonZpet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            buttonZpet.FlatAppearance.BorderSize = 0;
 
             buttonPrvniEnemy.TabStop = false;
             buttonPrvniEnemy.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -220,7 +220,7 @@ namespace MidgetEmpire
         /// The flag has to be set before Close, because Close raises FormClosed and that handler
         /// reads the flag.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonZpet_Click(object sender, EventArgs e)
         {
             menu = true;
             Close();

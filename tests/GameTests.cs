@@ -123,7 +123,7 @@ namespace MidgetEmpire.Tests
         public void Zpet_ClosesTavernAndOpensMenu()
         {
             Hospoda tavern = Tavern(1);
-            Button(tavern, "button1").PerformClick();
+            Button(tavern, "buttonZpet").PerformClick();
             Assert.True(tavern.IsDisposed);
             Opened<Menu>();
             Assert.Empty(Application.OpenForms.OfType<Quest>());
